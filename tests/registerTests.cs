@@ -12,4 +12,12 @@ public class registerTests
         Exception e = Assert.Throws<Exception>(() => register.Asc("AB"));
         Assert.Equal("字符不合法！", e.Message);
     }
+
+    [Fact]
+    public void RegisterokComputesCodeFromMachineCode()
+    {
+        register r = new register();
+        Assert.Equal("347574272", r.registerok("AAAAA"));
+        Assert.Equal("58513976", r.registerok("BFEBFBFF000906EA"));
+    }
 }
