@@ -9,10 +9,10 @@ namespace elmenex
     {
         public  string registerok(string jqm)
         {
-            XmlDocument mdo = new XmlDocument();
-            mdo.Load(@"setting.xml");
-            XmlNode mdocc;
-            try { mdocc = mdo.SelectSingleNode("Setting//zcm//Set"); }
+            XmlDocument document = new XmlDocument();
+            document.Load(@"setting.xml");
+            XmlNode setNode;
+            try { setNode = document.SelectSingleNode("Setting//zcm//Set"); }
             catch (Exception)
             {
                 MessageBox.Show("setting.xml文件格式不正确！");
